@@ -16,8 +16,8 @@ namespace ChromeExtFuncActivationControl
         [AccessedThroughProperty("BtnMinimum")]
         private Button _BtnMinimum;
 
-        [AccessedThroughProperty("BunClose")]
-        private Button _BunClose;
+        [AccessedThroughProperty("BtnClose")]
+        private Button _BtnClose;
 
         [AccessedThroughProperty("Timer")]
         private System.Windows.Forms.Timer _Timer;
@@ -37,7 +37,7 @@ namespace ChromeExtFuncActivationControl
             TT.AutoPopDelay = 10000;
             TT.ShowAlways = false;
             TT.SetToolTip(this.BtnMinimum, "最小化");
-            TT.SetToolTip(this.BunClose, "閉じる");
+            TT.SetToolTip(this.BtnClose, "閉じる");
         }
 
         private void BtnMinimum_Click(object sender, EventArgs e)
@@ -45,7 +45,7 @@ namespace ChromeExtFuncActivationControl
             WindowState = FormWindowState.Minimized;
         }
 
-        private void BunClose_Click(object sender, EventArgs e)
+        private void BtnClose_Click(object sender, EventArgs e)
         {
             Close();
         }
@@ -84,7 +84,7 @@ namespace ChromeExtFuncActivationControl
 
             var resources = new System.ComponentModel.ComponentResourceManager(typeof(FormMain));
             BtnMinimum = new Button();
-            BunClose = new Button();
+            BtnClose = new Button();
             Timer = new System.Windows.Forms.Timer(components);
             SuspendLayout();
             // 
@@ -100,17 +100,17 @@ namespace ChromeExtFuncActivationControl
             BtnMinimum.TabStop = false;
             BtnMinimum.UseVisualStyleBackColor = false;
             // 
-            // BunClose
+            // BtnClose
             // 
-            BunClose.BackColor = SystemColors.ControlLightLight;
-            BunClose.BackgroundImageLayout = ImageLayout.None;
-            BunClose.Image = (Image)resources.GetObject("BunClose.Image");
-            BunClose.Location = new Point(86, 1);
-            BunClose.Name = "BunClose";
-            BunClose.Size = new Size(24, 24);
-            BunClose.TabIndex = 1;
-            BunClose.TabStop = false;
-            BunClose.UseVisualStyleBackColor = false;
+            BtnClose.BackColor = SystemColors.ControlLightLight;
+            BtnClose.BackgroundImageLayout = ImageLayout.None;
+            BtnClose.Image = (Image)resources.GetObject("BtnClose.Image");
+            BtnClose.Location = new Point(86, 1);
+            BtnClose.Name = "BtnClose";
+            BtnClose.Size = new Size(24, 24);
+            BtnClose.TabIndex = 1;
+            BtnClose.TabStop = false;
+            BtnClose.UseVisualStyleBackColor = false;
             // 
             // Timer
             // 
@@ -122,7 +122,7 @@ namespace ChromeExtFuncActivationControl
             AutoScaleMode = AutoScaleMode.Font;
             ClientSize = new Size(112, 27);
             ControlBox = false;
-            Controls.Add(BunClose);
+            Controls.Add(BtnClose);
             Controls.Add(BtnMinimum);
             FormBorderStyle = FormBorderStyle.FixedSingle;
             Icon = (Icon)resources.GetObject("$this.Icon");
@@ -158,26 +158,26 @@ namespace ChromeExtFuncActivationControl
             }
         }
 
-        internal virtual Button BunClose
+        internal virtual Button BtnClose
         {
             get
             {
-                return _BunClose;
+                return _BtnClose;
             }
 
             [MethodImpl(MethodImplOptions.Synchronized)]
             set
             {
-                EventHandler handler = BunClose_Click;
-                if (_BunClose != null)
+                EventHandler handler = BtnClose_Click;
+                if (_BtnClose != null)
                 {
-                    _BunClose.Click -= handler;
+                    _BtnClose.Click -= handler;
                 }
 
-                _BunClose = value;
-                if (_BunClose != null)
+                _BtnClose = value;
+                if (_BtnClose != null)
                 {
-                    _BunClose.Click += handler;
+                    _BtnClose.Click += handler;
                 }
             }
         }

@@ -34,7 +34,7 @@ namespace ChromeExtFuncActivationControl.Tests
                 Assert.Equal(area.Bottom - bounds.Height, bounds.Top);
                 var tips = (ToolTip)typeof(FormMain).GetField("TT", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
                 Assert.Equal("最小化", tips.GetToolTip(form.BtnMinimum));
-                Assert.Equal("閉じる", tips.GetToolTip(form.BunClose));
+                Assert.Equal("閉じる", tips.GetToolTip(form.BtnClose));
             }
         }
 
@@ -55,7 +55,7 @@ namespace ChromeExtFuncActivationControl.Tests
         {
             var form = new FormMain();
             form.Show();
-            form.BunClose.PerformClick();
+            form.BtnClose.PerformClick();
             Assert.True(form.IsDisposed);
         }
 
